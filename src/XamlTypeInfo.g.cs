@@ -141,122 +141,122 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_138_BuyProControl() { return new global::BuyProControl(); }
         private object Activate_139_CodeEditorControl() { return new global::CodeEditorControl(); }
         private object Activate_141_HomePageHeaderImage() { return new global::HomePageHeaderImage(); }
-        private object Activate_146_IxrevikCodeClaudeLoginDialog() { return new global::IxrevikCodeClaudeLoginDialog(); }
-        private object Activate_147_IxrevikCodeCodexLoginDialog() { return new global::IxrevikCodeCodexLoginDialog(); }
+        private object Activate_146_GarvetorxCodeClaudeLoginDialog() { return new global::GarvetorxCodeClaudeLoginDialog(); }
+        private object Activate_147_GarvetorxCodeCodexLoginDialog() { return new global::GarvetorxCodeCodexLoginDialog(); }
         private object Activate_148_AIQuickTranslatorPage() { return new global::AIQuickTranslatorPage(); }
-        private object Activate_149_AddWordPage() { return new global::AddWordPage(); }
+        private object Activate_149_AddWordPage() { return new global::WhisperUI.AddWordPage(); }
         private object Activate_150_RadioButtons() { return new Microsoft.UI.Xaml.Controls.RadioButtons(); }
-        private object Activate_152_AIOCRPage() { return new global::AIOCRPage(); }
-        private object Activate_153_AIImageQnAPage() { return new global::AIImageQnAPage(); }
-        private object Activate_154_AIFFmpegPage() { return new global::AIFFmpegPage(); }
+        private object Activate_152_AIOCRPage() { return new global::WhisperUI.AIOCRPage(); }
+        private object Activate_153_AIImageQnAPage() { return new global::WhisperUI.AIImageQnAPage(); }
+        private object Activate_154_AIFFmpegPage() { return new global::WhisperUI.AIFFmpegPage(); }
         private object Activate_156_ViewModelBase() { return new global::dalnefen.Toolkit14.ViewModelBase(); }
-        private object Activate_157_ThemeColorViewModel() { return new global::ThemeColorViewModel(); }
-        private object Activate_158_AIMediaToolkitPage() { return new global::AIMediaToolkitPage(); }
-        private object Activate_160_HelloWorldPage() { return new global::HelloWorldPage(); }
-        private object Activate_161_AIPowerShellPage() { return new global::AIPowerShellPage(); }
+        private object Activate_157_ThemeColorViewModel() { return new global::WhisperUI.ThemeColorViewModel(); }
+        private object Activate_158_AIMediaToolkitPage() { return new global::WhisperUI.AIMediaToolkitPage(); }
+        private object Activate_160_HelloWorldPage() { return new global::WhisperUI.HelloWorldPage(); }
+        private object Activate_161_AIPowerShellPage() { return new global::WhisperUI.AIPowerShellPage(); }
         private object Activate_162_RadioMenuFlyoutItem() { return new Microsoft.UI.Xaml.Controls.RadioMenuFlyoutItem(); }
-        private object Activate_165_IxrevikCodePage() { return new global::IxrevikCodePage(); }
-        private object Activate_166_AIDesktopOrganizerPage() { return new global::AIDesktopOrganizerPage(); }
-        private object Activate_167_DesktopOTPAuthenticatorPage() { return new global::DesktopOTPAuthenticatorPage(); }
-        private object Activate_168_AddOTPAccountDialog() { return new global::AddOTPAccountDialog(); }
-        private object Activate_169_BatchPhotoEXIFRemoverPage() { return new global::BatchPhotoEXIFRemoverPage(); }
-        private object Activate_170_PrivacyPhotoCleanerPage() { return new global::PrivacyPhotoCleanerPage(); }
-        private object Activate_171_DRAMFileVaultPage() { return new global::DRAMFileVaultPage(); }
-        private object Activate_172_TreemapControl() { return new global::TreemapControl(); }
-        private object Activate_173_ScanNode() { return new global::ScanNode(); }
-        private object Activate_174_FastDiskAnalyzerPage() { return new global::FastDiskAnalyzerPage(); }
-        private object Activate_175_FastDiskBenchmarkPage() { return new global::FastDiskBenchmarkPage(); }
-        private object Activate_176_FastVideoCutPage() { return new global::FastVideoCutPage(); }
-        private object Activate_177_SpeedDownloadManagerPage() { return new global::SpeedDownloadManagerPage(); }
-        private object Activate_178_AIAudioCleanerPage() { return new global::AIAudioCleanerPage(); }
-        private object Activate_179_AISmartBackgroundRemovePage() { return new global::AISmartBackgroundRemovePage(); }
+        private object Activate_165_IxrevikCodePage() { return new global::WhisperUI.IxrevikCodePage(); }
+        private object Activate_166_AIDesktopOrganizerPage() { return new global::WhisperUI.AIDesktopOrganizerPage(); }
+        private object Activate_167_DesktopOTPAuthenticatorPage() { return new global::WhisperUI.DesktopOTPAuthenticatorPage(); }
+        private object Activate_168_AddOTPAccountDialog() { return new global::WhisperUI.AddOTPAccountDialog(); }
+        private object Activate_169_BatchPhotoEXIFRemoverPage() { return new global::WhisperUI.BatchPhotoEXIFRemoverPage(); }
+        private object Activate_170_PrivacyPhotoCleanerPage() { return new global::WhisperUI.PrivacyPhotoCleanerPage(); }
+        private object Activate_171_DRAMFileVaultPage() { return new global::WhisperUI.DRAMFileVaultPage(); }
+        private object Activate_172_TreemapControl() { return new global::WhisperUI.TreemapControl(); }
+        private object Activate_173_ScanNode() { return new global::WhisperUI.ScanNode(); }
+        private object Activate_174_FastDiskAnalyzerPage() { return new global::WhisperUI.FastDiskAnalyzerPage(); }
+        private object Activate_175_FastDiskBenchmarkPage() { return new global::WhisperUI.FastDiskBenchmarkPage(); }
+        private object Activate_176_FastVideoCutPage() { return new global::WhisperUI.FastVideoCutPage(); }
+        private object Activate_177_SpeedDownloadManagerPage() { return new global::WhisperUI.SpeedDownloadManagerPage(); }
+        private object Activate_178_AIAudioCleanerPage() { return new global::WhisperUI.AIAudioCleanerPage(); }
+        private object Activate_179_AISmartBackgroundRemovePage() { return new global::WhisperUI.AISmartBackgroundRemovePage(); }
         private object Activate_180_SelectorBar() { return new Microsoft.UI.Xaml.Controls.SelectorBar(); }
         private object Activate_182_SelectorBarItem() { return new Microsoft.UI.Xaml.Controls.SelectorBarItem(); }
         private object Activate_183_ItemContainer() { return new Microsoft.UI.Xaml.Controls.ItemContainer(); }
-        private object Activate_184_AIFaceBlendPage() { return new global::AIFaceBlendPage(); }
-        private object Activate_185_IxrevikCodeSettingsV2Dialog() { return new global::IxrevikCodeSettingsV2Dialog(); }
-        private object Activate_186_ResumeSessionDialog() { return new global::ResumeSessionDialog(); }
-        private object Activate_187_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::SessionPreviewItem>(); }
-        private object Activate_188_Collection() { return new global::System.Collections.ObjectModel.Collection<global::SessionPreviewItem>(); }
-        private object Activate_189_SessionPreviewItem() { return new global::SessionPreviewItem(); }
+        private object Activate_184_AIFaceBlendPage() { return new global::WhisperUI.AIFaceBlendPage(); }
+        private object Activate_185_IxrevikCodeSettingsV2Dialog() { return new global::WhisperUI.IxrevikCodeSettingsV2Dialog(); }
+        private object Activate_186_ResumeSessionDialog() { return new global::WhisperUI.ResumeSessionDialog(); }
+        private object Activate_187_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.SessionPreviewItem>(); }
+        private object Activate_188_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.SessionPreviewItem>(); }
+        private object Activate_189_SessionPreviewItem() { return new global::WhisperUI.SessionPreviewItem(); }
         private object Activate_191_NumberBox() { return new Microsoft.UI.Xaml.Controls.NumberBox(); }
-        private object Activate_197_AISSHPage() { return new global::AISSHPage(); }
-        private object Activate_198_AIAskTubePage() { return new global::AIAskTubePage(); }
-        private object Activate_200_AIDOCXQnAPage() { return new global::AIDOCXQnAPage(); }
-        private object Activate_203_AIXLSXQnAPage() { return new global::AIXLSXQnAPage(); }
-        private object Activate_206_AIPPTXQnAPage() { return new global::AIPPTXQnAPage(); }
-        private object Activate_209_AIPDFQnAPage() { return new global::AIPDFQnAPage(); }
-        private object Activate_212_AITextTranslatorPage() { return new global::AITextTranslatorPage(); }
-        private object Activate_213_AIPDFGeneratorPage() { return new global::AIPDFGeneratorPage(); }
-        private object Activate_214_AIDOCXGeneratorPage() { return new global::AIDOCXGeneratorPage(); }
-        private object Activate_215_AIXLSXGeneratorPage() { return new global::AIXLSXGeneratorPage(); }
-        private object Activate_216_AIPPTXGeneratorPage() { return new global::AIPPTXGeneratorPage(); }
-        private object Activate_218_AICurrencyPage() { return new global::AICurrencyPage(); }
-        private object Activate_219_AICocktailsEssentialsPage() { return new global::AICocktailsEssentialsPage(); }
-        private object Activate_220_CurrencySelectionDialog() { return new global::CurrencySelectionDialog(); }
-        private object Activate_221_CurrencySelectionDialogViewModel() { return new global::CurrencySelectionDialogViewModel(); }
-        private object Activate_222_AppSelectionPage() { return new global::AppSelectionPage(); }
-        private object Activate_223_Aria2NgPage() { return new global::Aria2NgPage(); }
-        private object Activate_224_TimelineBlocksControl() { return new global::TimelineBlocksControl(); }
-        private object Activate_225_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::TTSMessageBlock>(); }
-        private object Activate_226_Collection() { return new global::System.Collections.ObjectModel.Collection<global::TTSMessageBlock>(); }
-        private object Activate_227_TTSMessageBlock() { return new global::TTSMessageBlock(); }
-        private object Activate_233_TTSProject() { return new global::TTSProject(); }
-        private object Activate_234_ChatTTSPage() { return new global::ChatTTSPage(); }
-        private object Activate_235_SmallHeaderTile() { return new global::SmallHeaderTile(); }
-        private object Activate_236_DictationPage() { return new global::DictationPage(); }
-        private object Activate_237_EditorPage() { return new global::EditorPage(); }
-        private object Activate_238_FasterSpeakerPage() { return new global::FasterSpeakerPage(); }
-        private object Activate_239_FasterTTSPage() { return new global::FasterTTSPage(); }
-        private object Activate_240_HeicConversionPage() { return new global::HeicConversionPage(); }
-        private object Activate_241_HeicHomePage() { return new global::HeicHomePage(); }
-        private object Activate_242_HeicShellPage() { return new global::HeicShellPage(); }
-        private object Activate_243_MessageBarControl() { return new global::MessageBarControl(); }
-        private object Activate_244_HTTPPage() { return new global::HTTPPage(); }
-        private object Activate_245_ImageUpscalerPage() { return new global::ImageUpscalerPage(); }
-        private object Activate_246_ImagineItPage() { return new global::ImagineItPage(); }
-        private object Activate_247_AITinyBananaPage() { return new global::AITinyBananaPage(); }
-        private object Activate_248_AIPhotoGeneratorPage() { return new global::AIPhotoGeneratorPage(); }
-        private object Activate_249_AIVoiceTypingPage() { return new global::AIVoiceTypingPage(); }
-        private object Activate_251_AIMeetingNotesPage() { return new global::AIMeetingNotesPage(); }
-        private object Activate_252_BoolToVisibilityConverter() { return new global::BoolToVisibilityConverter(); }
-        private object Activate_253_InverseBoolToVisibilityConverter() { return new global::InverseBoolToVisibilityConverter(); }
-        private object Activate_254_AIBatchImageResizerPage() { return new global::AIBatchImageResizerPage(); }
-        private object Activate_255_AIVideoCreatorPage() { return new global::AIVideoCreatorPage(); }
-        private object Activate_256_AIVideoFrameRateEnhancherPage() { return new global::AIVideoFrameRateEnhancherPage(); }
-        private object Activate_257_AIPhotoOpsPage() { return new global::AIPhotoOpsPage(); }
-        private object Activate_258_SQLDatabaseExporterPage() { return new global::SQLDatabaseExporterPage(); }
-        private object Activate_259_SQLExporterConnectionSettingsDialog() { return new global::SQLExporterConnectionSettingsDialog(); }
-        private object Activate_260_EmailExporterPage() { return new global::EmailExporterPage(); }
-        private object Activate_261_PersonalMailServerPage() { return new global::PersonalMailServerPage(); }
-        private object Activate_262_PersonalDNSServerPage() { return new global::PersonalDNSServerPage(); }
-        private object Activate_263_PersonalWebServerPage() { return new global::PersonalWebServerPage(); }
-        private object Activate_264_PersonalTunnelPage() { return new global::PersonalTunnelPage(); }
-        private object Activate_265_PersonalVpnServerPage() { return new global::PersonalVpnServerPage(); }
-        private object Activate_266_EmailConnectionSettingsDialog() { return new global::EmailConnectionSettingsDialog(); }
-        private object Activate_267_AISQLQueryBuilderPage() { return new global::AISQLQueryBuilderPage(); }
-        private object Activate_268_SQLConnectionSettingsDialog() { return new global::SQLConnectionSettingsDialog(); }
-        private object Activate_269_ImmerseWindow() { return new global::ImmerseWindow(); }
-        private object Activate_270_BooleanToVisiblityConverter() { return new global::BooleanToVisiblityConverter(); }
-        private object Activate_271_BoolToBrushIWConverter() { return new global::BoolToBrushIWConverter(); }
-        private object Activate_272_BoolReverveConverter() { return new global::BoolReverveConverter(); }
-        private object Activate_273_PositiveConverter() { return new global::PositiveConverter(); }
-        private object Activate_274_CountListConverter() { return new global::CountListConverter(); }
-        private object Activate_275_ExampleConverter() { return new global::ExampleConverter(); }
-        private object Activate_276_ColorConverter() { return new global::ColorConverter(); }
-        private object Activate_277_NullToVisiblityXConverter() { return new global::NullToVisiblityXConverter(); }
-        private object Activate_278_OneStringToVisiblityConverter() { return new global::OneStringToVisiblityConverter(); }
-        private object Activate_279_IWMainPage() { return new global::IWMainPage(); }
-        private object Activate_280_WordDetails() { return new global::WordDetails(); }
-        private object Activate_281_Word() { return new global::Word(); }
-        private object Activate_282_LearningPage() { return new global::LearningPage(); }
-        private object Activate_283_ListItemSelectorControl() { return new global::ListItemSelectorControl(); }
-        private object Activate_284_FastTTSItem() { return new global::FastTTSItem(); }
-        private object Activate_285_LiveDictationPage() { return new global::LiveDictationPage(); }
-        private object Activate_286_LiveHomePage() { return new global::LiveHomePage(); }
-        private object Activate_287_MagnetIOPage() { return new global::MagnetIOPage(); }
-        private object Activate_288_Base64DecodeEncodePage() { return new global::Base64DecodeEncodePage(); }
-        private object Activate_289_LogoControl() { return new global::LogoControl(); }
+        private object Activate_197_AISSHPage() { return new global::WhisperUI.AISSHPage(); }
+        private object Activate_198_AIAskTubePage() { return new global::WhisperUI.AIAskTubePage(); }
+        private object Activate_200_AIDOCXQnAPage() { return new global::WhisperUI.AIDOCXQnAPage(); }
+        private object Activate_203_AIXLSXQnAPage() { return new global::WhisperUI.AIXLSXQnAPage(); }
+        private object Activate_206_AIPPTXQnAPage() { return new global::WhisperUI.AIPPTXQnAPage(); }
+        private object Activate_209_AIPDFQnAPage() { return new global::WhisperUI.AIPDFQnAPage(); }
+        private object Activate_212_AITextTranslatorPage() { return new global::WhisperUI.AITextTranslatorPage(); }
+        private object Activate_213_AIPDFGeneratorPage() { return new global::WhisperUI.AIPDFGeneratorPage(); }
+        private object Activate_214_AIDOCXGeneratorPage() { return new global::WhisperUI.AIDOCXGeneratorPage(); }
+        private object Activate_215_AIXLSXGeneratorPage() { return new global::WhisperUI.AIXLSXGeneratorPage(); }
+        private object Activate_216_AIPPTXGeneratorPage() { return new global::WhisperUI.AIPPTXGeneratorPage(); }
+        private object Activate_218_AICurrencyPage() { return new global::WhisperUI.AICurrencyPage(); }
+        private object Activate_219_AICocktailsEssentialsPage() { return new global::WhisperUI.AICocktailsEssentialsPage(); }
+        private object Activate_220_CurrencySelectionDialog() { return new global::WhisperUI.CurrencySelectionDialog(); }
+        private object Activate_221_CurrencySelectionDialogViewModel() { return new global::WhisperUI.CurrencySelectionDialogViewModel(); }
+        private object Activate_222_AppSelectionPage() { return new global::WhisperUI.AppSelectionPage(); }
+        private object Activate_223_Aria2NgPage() { return new global::WhisperUI.Aria2NgPage(); }
+        private object Activate_224_TimelineBlocksControl() { return new global::WhisperUI.TimelineBlocksControl(); }
+        private object Activate_225_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::WhisperUI.TTSMessageBlock>(); }
+        private object Activate_226_Collection() { return new global::System.Collections.ObjectModel.Collection<global::WhisperUI.TTSMessageBlock>(); }
+        private object Activate_227_TTSMessageBlock() { return new global::WhisperUI.TTSMessageBlock(); }
+        private object Activate_233_TTSProject() { return new global::WhisperUI.TTSProject(); }
+        private object Activate_234_ChatTTSPage() { return new global::WhisperUI.ChatTTSPage(); }
+        private object Activate_235_SmallHeaderTile() { return new global::WhisperUI.SmallHeaderTile(); }
+        private object Activate_236_DictationPage() { return new global::WhisperUI.DictationPage(); }
+        private object Activate_237_EditorPage() { return new global::WhisperUI.EditorPage(); }
+        private object Activate_238_FasterSpeakerPage() { return new global::WhisperUI.FasterSpeakerPage(); }
+        private object Activate_239_FasterTTSPage() { return new global::WhisperUI.FasterTTSPage(); }
+        private object Activate_240_HeicConversionPage() { return new global::WhisperUI.HeicConversionPage(); }
+        private object Activate_241_HeicHomePage() { return new global::WhisperUI.HeicHomePage(); }
+        private object Activate_242_HeicShellPage() { return new global::WhisperUI.HeicShellPage(); }
+        private object Activate_243_MessageBarControl() { return new global::WhisperUI.MessageBarControl(); }
+        private object Activate_244_HTTPPage() { return new global::WhisperUI.HTTPPage(); }
+        private object Activate_245_ImageUpscalerPage() { return new global::WhisperUI.ImageUpscalerPage(); }
+        private object Activate_246_ImagineItPage() { return new global::WhisperUI.ImagineItPage(); }
+        private object Activate_247_AITinyBananaPage() { return new global::WhisperUI.AITinyBananaPage(); }
+        private object Activate_248_AIPhotoGeneratorPage() { return new global::WhisperUI.AIPhotoGeneratorPage(); }
+        private object Activate_249_AIVoiceTypingPage() { return new global::WhisperUI.AIVoiceTypingPage(); }
+        private object Activate_251_AIMeetingNotesPage() { return new global::WhisperUI.AIMeetingNotesPage(); }
+        private object Activate_252_BoolToVisibilityConverter() { return new global::WhisperUI.BoolToVisibilityConverter(); }
+        private object Activate_253_InverseBoolToVisibilityConverter() { return new global::WhisperUI.InverseBoolToVisibilityConverter(); }
+        private object Activate_254_AIBatchImageResizerPage() { return new global::WhisperUI.AIBatchImageResizerPage(); }
+        private object Activate_255_AIVideoCreatorPage() { return new global::WhisperUI.AIVideoCreatorPage(); }
+        private object Activate_256_AIVideoFrameRateEnhancherPage() { return new global::WhisperUI.AIVideoFrameRateEnhancherPage(); }
+        private object Activate_257_AIPhotoOpsPage() { return new global::WhisperUI.AIPhotoOpsPage(); }
+        private object Activate_258_SQLDatabaseExporterPage() { return new global::WhisperUI.SQLDatabaseExporterPage(); }
+        private object Activate_259_SQLExporterConnectionSettingsDialog() { return new global::WhisperUI.SQLExporterConnectionSettingsDialog(); }
+        private object Activate_260_EmailExporterPage() { return new global::WhisperUI.EmailExporterPage(); }
+        private object Activate_261_PersonalMailServerPage() { return new global::WhisperUI.PersonalMailServerPage(); }
+        private object Activate_262_PersonalDNSServerPage() { return new global::WhisperUI.PersonalDNSServerPage(); }
+        private object Activate_263_PersonalWebServerPage() { return new global::WhisperUI.PersonalWebServerPage(); }
+        private object Activate_264_PersonalTunnelPage() { return new global::WhisperUI.PersonalTunnelPage(); }
+        private object Activate_265_PersonalVpnServerPage() { return new global::WhisperUI.PersonalVpnServerPage(); }
+        private object Activate_266_EmailConnectionSettingsDialog() { return new global::WhisperUI.EmailConnectionSettingsDialog(); }
+        private object Activate_267_AISQLQueryBuilderPage() { return new global::WhisperUI.AISQLQueryBuilderPage(); }
+        private object Activate_268_SQLConnectionSettingsDialog() { return new global::WhisperUI.SQLConnectionSettingsDialog(); }
+        private object Activate_269_ImmerseWindow() { return new global::WhisperUI.ImmerseWindow(); }
+        private object Activate_270_BooleanToVisiblityConverter() { return new global::WhisperUI.BooleanToVisiblityConverter(); }
+        private object Activate_271_BoolToBrushIWConverter() { return new global::WhisperUI.BoolToBrushIWConverter(); }
+        private object Activate_272_BoolReverveConverter() { return new global::WhisperUI.BoolReverveConverter(); }
+        private object Activate_273_PositiveConverter() { return new global::WhisperUI.PositiveConverter(); }
+        private object Activate_274_CountListConverter() { return new global::WhisperUI.CountListConverter(); }
+        private object Activate_275_ExampleConverter() { return new global::WhisperUI.ExampleConverter(); }
+        private object Activate_276_ColorConverter() { return new global::WhisperUI.ColorConverter(); }
+        private object Activate_277_NullToVisiblityXConverter() { return new global::WhisperUI.NullToVisiblityXConverter(); }
+        private object Activate_278_OneStringToVisiblityConverter() { return new global::WhisperUI.OneStringToVisiblityConverter(); }
+        private object Activate_279_IWMainPage() { return new global::WhisperUI.IWMainPage(); }
+        private object Activate_280_WordDetails() { return new global::WhisperUI.WordDetails(); }
+        private object Activate_281_Word() { return new global::WhisperUI.Word(); }
+        private object Activate_282_LearningPage() { return new global::WhisperUI.LearningPage(); }
+        private object Activate_283_ListItemSelectorControl() { return new global::WhisperUI.ListItemSelectorControl(); }
+        private object Activate_284_FastTTSItem() { return new global::WhisperUI.FastTTSItem(); }
+        private object Activate_285_LiveDictationPage() { return new global::WhisperUI.LiveDictationPage(); }
+        private object Activate_286_LiveHomePage() { return new global::WhisperUI.LiveHomePage(); }
+        private object Activate_287_MagnetIOPage() { return new global::WhisperUI.MagnetIOPage(); }
+        private object Activate_288_Base64DecodeEncodePage() { return new global::WhisperUI.Base64DecodeEncodePage(); }
+        private object Activate_289_LogoControl() { return new global::WhisperUI.LogoControl(); }
         private object Activate_290_FuncConverter() { return new global::ParallaxGalleryControl.FuncConverter(); }
         private object Activate_291_GenericJSON2Control() { return new global::ParallaxGalleryControl.GenericJSON2Control(); }
         private object Activate_292_JObject() { return new global::Newtonsoft.Json.Linq.JObject(); }
@@ -264,9 +264,9 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_297_MediaSessionControl() { return new global::ParallaxGalleryControl.MediaSessionControl(); }
         private object Activate_299_ParallaxGallery() { return new global::ParallaxGalleryControl.ParallaxGallery(); }
         private object Activate_303_SampleControl() { return new global::ParallaxGalleryControl.SampleControl(); }
-        private object Activate_315_List() { return new global::System.Collections.Generic.List<global::dalnefen.Toolkit14.SetttingsGroup.Item>(); }
-        private object Activate_316_AdvanceMenu() { return new global::dalnefen.Toolkit14.AdvanceMenu(); }
-        private object Activate_318_SetttingsGroup() { return new global::dalnefen.Toolkit14.SetttingsGroup(); }
+        private object Activate_315_List() { return new global::System.Collections.Generic.List<global::bosxixi.Toolkit14.SetttingsGroup.Item>(); }
+        private object Activate_316_AdvanceMenu() { return new global::bosxixi.Toolkit14.AdvanceMenu(); }
+        private object Activate_318_SetttingsGroup() { return new global::bosxixi.Toolkit14.SetttingsGroup(); }
         private object Activate_320_Dictionary() { return new global::System.Collections.Generic.Dictionary<string, string>(); }
         private object Activate_321_SettingsGridViewController() { return new global::ParallaxGalleryControl.SettingsGridViewController(); }
         private object Activate_328_SettingsViewController() { return new global::ParallaxGalleryControl.SettingsViewController(); }
@@ -285,7 +285,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_349_ContinueControl() { return new global::ContinueControl(); }
         private object Activate_353_TeachingTip() { return new Microsoft.UI.Xaml.Controls.TeachingTip(); }
         private object Activate_358_TeachingTipTemplateSettings() { return new Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings(); }
-        private object Activate_362_CollectionItem() { return new dalnefen.Toolkit14.CollectionItem(); }
+        private object Activate_362_CollectionItem() { return new bosxixi.Toolkit14.CollectionItem(); }
         private object Activate_363_MovieBasicToRatingsConverter() { return new global::MovieBasicToRatingsConverter(); }
         private object Activate_364_CoverControl() { return new global::CoverControl(); }
         private object Activate_367_CoverPicControl() { return new global::CoverPicControl(); }
@@ -298,13 +298,13 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_378_ProgressRingControl() { return new global::ProgressRingControl(); }
         private object Activate_379_EditProfilesPage() { return new global::EditProfilesPage(); }
         private object Activate_380_EpisodeControl() { return new global::EpisodeControl(); }
-        private object Activate_381_EpisodeItem() { return new dalnefen.Toolkit14.EpisodeItem(); }
+        private object Activate_381_EpisodeItem() { return new bosxixi.Toolkit14.EpisodeItem(); }
         private object Activate_382_ExploreAvatarPage() { return new global::ExploreAvatarPage(); }
         private object Activate_383_ExploreByTypeControl() { return new global::ExploreByTypeControl(); }
         private object Activate_384_FlipPictureControl() { return new global::FlipPictureControl(); }
         private object Activate_385_GenreControl() { return new global::GenreControl(); }
-        private object Activate_386_IdValue() { return new dalnefen.Toolkit14.IdValue(); }
-        private object Activate_390_PlaylistSpotlight() { return new dalnefen.Toolkit14.PlaylistSpotlight(); }
+        private object Activate_386_IdValue() { return new bosxixi.Toolkit14.IdValue(); }
+        private object Activate_390_PlaylistSpotlight() { return new bosxixi.Toolkit14.PlaylistSpotlight(); }
         private object Activate_391_HeaderdHListControl() { return new global::HeaderdHListControl(); }
         private object Activate_395_ConcurrentQueue() { return new global::System.Collections.Concurrent.ConcurrentQueue<global::MoviesFinder.IItem>(); }
         private object Activate_396_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.IItem>(); }
@@ -319,7 +319,7 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_406_MediaPlayerFFControl() { return new global::MediaPlayerFFControl(); }
         private object Activate_407_MegaZoomPage() { return new global::MegaZoomPage(); }
         private object Activate_408_MembershipControl() { return new global::MembershipControl(); }
-        private object Activate_409_Membership() { return new dalnefen.Toolkit14.Membership(); }
+        private object Activate_409_Membership() { return new bosxixi.Toolkit14.Membership(); }
         private object Activate_410_MessageBarPage() { return new global::MessageBarPage(); }
         private object Activate_411_ModelsPage() { return new global::ModelsPage(); }
         private object Activate_412_NullToVisiblityConverter() { return new global::NullToVisiblityConverter(); }
@@ -328,13 +328,13 @@ namespace WhisperUI.Platform_XamlTypeInfo
         private object Activate_415_SplitToLinesConverter() { return new global::SplitToLinesConverter(); }
         private object Activate_416_BoolToGlyphConverter() { return new global::BoolToGlyphConverter(); }
         private object Activate_417_MovieSpecControl() { return new global::MovieSpecControl(); }
-        private object Activate_418_TitleSpecs() { return new dalnefen.Toolkit14.TitleSpecs(); }
+        private object Activate_418_TitleSpecs() { return new bosxixi.Toolkit14.TitleSpecs(); }
         private object Activate_419_MovieDetailPage() { return new global::MovieDetailPage(); }
-        private object Activate_420_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>(); }
-        private object Activate_421_Collection() { return new global::System.Collections.ObjectModel.Collection<global::dalnefen.ScorpioPlayer.Core.IMDb.Crew>(); }
-        private object Activate_422_Crew() { return new dalnefen.ScorpioPlayer.Core.IMDb.Crew(); }
-        private object Activate_423_TMDbPerson() { return new dalnefen.ScorpioPlayer.Core.IMDb.TMDbPerson(); }
-        private object Activate_424_TheFile() { return new dalnefen.Toolkit14.TheFile(); }
+        private object Activate_420_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::bosxixi.ScorpioPlayer.Core.IMDb.Crew>(); }
+        private object Activate_421_Collection() { return new global::System.Collections.ObjectModel.Collection<global::bosxixi.ScorpioPlayer.Core.IMDb.Crew>(); }
+        private object Activate_422_Crew() { return new bosxixi.ScorpioPlayer.Core.IMDb.Crew(); }
+        private object Activate_423_TMDbPerson() { return new bosxixi.ScorpioPlayer.Core.IMDb.TMDbPerson(); }
+        private object Activate_424_TheFile() { return new bosxixi.Toolkit14.TheFile(); }
         private object Activate_425_MultiplePickerControl() { return new global::MultiplePickerControl(); }
         private object Activate_426_NetworkPage() { return new global::NetworkPage(); }
         private object Activate_428_ProfileItem() { return new global::MoviesFinder.ProfileItem(); }
