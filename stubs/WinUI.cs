@@ -1,6 +1,7 @@
 // Stand-in for the Windows-only packages that the type info provider names: WinUI (Windows App SDK),
 // the Windows SDK projection, CommunityToolkit.WinUI and FFmpegInteropX. These run only on Windows,
-// so each type here is a plain, empty type of the same name and kind, enough for new T() and typeof(T).
+// so each type here is a plain, empty type of the same name and kind, enough for new T() and typeof(T);
+// only the two Markup interfaces that the XAML host calls declare the members it calls.
 
 namespace CommunityToolkit.WinUI
 {
@@ -93,6 +94,18 @@ namespace Microsoft.UI.Xaml.Documents
 
 namespace Microsoft.UI.Xaml.Markup
 {
+    public interface IXamlMetadataProvider
+    {
+        IXamlType GetXamlType(global::System.Type type);
+        IXamlType GetXamlType(string fullName);
+    }
+    public interface IXamlType
+    {
+        string FullName { get; }
+        global::System.Type UnderlyingType { get; }
+        object ActivateInstance();
+        void RunInitializer();
+    }
 }
 
 namespace Microsoft.UI.Xaml.Media
